@@ -128,7 +128,7 @@ public class Enemy : MonoBehaviour
                 if (!_is_going_on_point && !_on_point_check)
                 {
                     _on_point_check = true;
-                    StartCoroutine(WaitForPatrol());
+                    StartCoroutine("WaitForPatrol");
                 }
                 yield return new WaitForSeconds(.1f);
             }
@@ -137,17 +137,15 @@ public class Enemy : MonoBehaviour
                 _after_hunting_check = false;
                 _on_point_check = false;
 
-                // StopCoroutine with a fresh enumerator does not match the running one, so these
-                // calls do not cancel the timers started earlier.
-                StopCoroutine(WaitForAfterHunting());
-                StopCoroutine(WaitForPatrol());
+                StopCoroutine("WaitForAfterHunting");
+                StopCoroutine("WaitForPatrol");
                 Hunt();
                 yield return new WaitForSeconds(.1f);
             }
             else if (!_after_hunting_check)
             {
                 _after_hunting_check = true;
-                StartCoroutine(WaitForAfterHunting());
+                StartCoroutine("WaitForAfterHunting");
             }
             yield return new WaitForSeconds(.1f);
         }

@@ -48,7 +48,7 @@ public class PlayerCam : MonoBehaviour
         }
         // Crouched, the camera sits at the parent's origin; standing, 0.5 above the player.
         if (GetComponentInParent<CapsuleCollider>().height == 1)
-            transform.position = GetComponentInParent<Transform>().position;
+            transform.position = transform.parent.position;
         else
             transform.position = GameObject.FindGameObjectWithTag("Player").transform.position + new Vector3(0, .5f, 0);
     }

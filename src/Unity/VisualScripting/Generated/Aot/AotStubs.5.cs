@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// Each member carries its own [Preserve], so the stubs survive stripping one by one.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the inequality operator used on Joint2D values. The operator is declared on
