@@ -47,12 +47,12 @@ public class GameTests
         Host.Play("1 Vertical=1");
         Near(new Vector3(0, 0, 4), player.transform.position);
 
-        Place(Vector3.zero);
+        Place(new Vector3(0, 0, 0));
         player.transform.Rotate(0, 90, 0);
         Host.Play("1 Vertical=1");
         Near(new Vector3(4, 0, 0), player.transform.position);
 
-        Place(Vector3.zero);
+        Place(new Vector3(0, 0, 0));
         Host.Play("1 Vertical=1 Horizontal=1");
         Assert.InRange(player.transform.position.magnitude, 3.95f, 4.05f);
     }
@@ -110,7 +110,7 @@ public class GameTests
         Place(new Vector3(0, 0, 13));
         Host.Play("0.02");
         Assert.False(Scenes.went.activeSelf);
-        Place(Vector3.zero);
+        Place(new Vector3(0, 0, 0));
         Host.Play("4.9");
         Assert.False(Scenes.went.activeSelf);
         Host.Play("0.2");
@@ -215,7 +215,7 @@ public class GameTests
         Host.Play("0.02");
 
         Assert.True(player.GetComponent<Player>().isdeath);
-        Assert.Equal(Vector3.zero, player.transform.position);
+        Assert.Equal(new Vector3(0, 0, 0), player.transform.position);
         Assert.True(enemy == null);
         Assert.True(Scenes.lose.activeSelf);
         Host.Play("1.9");
