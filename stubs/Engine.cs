@@ -69,9 +69,6 @@ namespace UnityEngine
                 Send(script, "Update");
             foreach (NavMeshAgent agent in Components<NavMeshAgent>())
                 agent.Move();
-            foreach (GameObject gameObject in objects.Where(o => !o.activeInHierarchy))
-                foreach (MonoBehaviour script in gameObject.components.OfType<MonoBehaviour>())
-                    script.coroutines.Clear();
             foreach (MonoBehaviour script in Components<MonoBehaviour>())
                 script.RunCoroutines();
             foreach (Object obj in destroyQueue.ToArray())

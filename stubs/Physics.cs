@@ -135,7 +135,7 @@ namespace UnityEngine.AI
     /// </summary>
     public class NavMeshAgent : Component
     {
-        public float speed = 3.5f;
+        private readonly float speed = 3.5f;
         private Vector3? destination;
 
         public bool SetDestination(Vector3 target)
