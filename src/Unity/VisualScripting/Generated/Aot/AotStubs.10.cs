@@ -15,23 +15,23 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             // Both operands are default, meaning null. No live object is needed, because the
             // method exists only to be seen by the build, not to compute a meaningful answer.
-            UnityEngine.Object var = default;
+            UnityEngine.Object x = default;
             // The second operand also has the static type UnityEngine.Object, so the comparison
             // binds to that type's operator. Marker and track types inherit this operator rather
             // than declaring their own.
-            var obj = default(UnityEngine.Object);
+            var y = default(UnityEngine.Object);
 
             // The operator is written out directly so the stripper sees a static reference to
             // UnityEngine.Object equality. A visual script that compares two objects reaches this
             // operator only through reflection, and it would be stripped if nothing referenced it.
-            var var_equality = var == obj;
+            var result = x == y;
 
             // MarkerTrack op_Equality (Object x, Object y)
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // This invoker is built with a null method, so the call is never meant to produce a
             // useful result. What matters is that the closed generic type with these argument
             // types appears in compiled code, so an ahead-of-time build emits it.
-            func.Invoke(null, var, obj);
+            func.Invoke(null, x, y);
             // MarkerTrack op_Equality ()
             func.Invoke(null);
         }
@@ -44,18 +44,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 [Preserve]
 public static void UnityEngine_Timeline_MarkerTrack_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
 // With both sides null this evaluates to false. The value is discarded; only the reference to the
 // operator matters.
-var var_inequality = var != obj;
+var result = x != y;
 
 // MarkerTrack op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 // This reuses the same three-argument invoker shape as the equality stub, because both operators
 // take two UnityEngine.Object values and return bool.
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // MarkerTrack op_Inequality ()
 func.Invoke(null);
 }
@@ -71,17 +71,17 @@ func.Invoke(null);
 public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
 {
 // Only one operand is declared here, because the conversion is unary.
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
 // The explicit cast calls the implicit conversion operator. On a null reference it yields false,
 // and the result is unused.
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // SignalAsset op_Implicit (SignalAsset exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 // A two-argument invoker, one object in and bool out, matches the conversion's signature. It is a
 // different generic instantiation from the comparison stubs, so it has to be rooted on its own.
-func.Invoke(null, var);
+func.Invoke(null, x);
 // SignalAsset op_Implicit ()
 func.Invoke(null);
 }
@@ -96,14 +96,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalAsset_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // SignalAsset op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // SignalAsset op_Equality ()
 func.Invoke(null);
 }
@@ -114,14 +114,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalAsset_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // SignalAsset op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // SignalAsset op_Inequality ()
 func.Invoke(null);
 }
@@ -136,13 +136,13 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // SignalEmitter op_Implicit (SignalEmitter exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // SignalEmitter op_Implicit ()
 func.Invoke(null);
 }
@@ -157,14 +157,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalEmitter_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // SignalEmitter op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // SignalEmitter op_Equality ()
 func.Invoke(null);
 }
@@ -175,14 +175,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalEmitter_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // SignalEmitter op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // SignalEmitter op_Inequality ()
 func.Invoke(null);
 }
@@ -193,13 +193,13 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // SignalReceiver op_Implicit (SignalReceiver exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // SignalReceiver op_Implicit ()
 func.Invoke(null);
 }
@@ -210,14 +210,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalReceiver_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // SignalReceiver op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // SignalReceiver op_Equality ()
 func.Invoke(null);
 }
@@ -228,14 +228,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // SignalReceiver op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // SignalReceiver op_Inequality ()
 func.Invoke(null);
 }
@@ -246,13 +246,13 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // SignalTrack op_Implicit (SignalTrack exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // SignalTrack op_Implicit ()
 func.Invoke(null);
 }
@@ -263,14 +263,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalTrack_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // SignalTrack op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // SignalTrack op_Equality ()
 func.Invoke(null);
 }
@@ -281,14 +281,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_SignalTrack_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // SignalTrack op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // SignalTrack op_Inequality ()
 func.Invoke(null);
 }
@@ -302,13 +302,13 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // GroupTrack op_Implicit (GroupTrack exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // GroupTrack op_Implicit ()
 func.Invoke(null);
 }
@@ -319,14 +319,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_GroupTrack_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // GroupTrack op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // GroupTrack op_Equality ()
 func.Invoke(null);
 }
@@ -337,14 +337,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // GroupTrack op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // GroupTrack op_Inequality ()
 func.Invoke(null);
 }
@@ -355,13 +355,13 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // PlayableTrack op_Implicit (PlayableTrack exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // PlayableTrack op_Implicit ()
 func.Invoke(null);
 }
@@ -372,14 +372,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // PlayableTrack op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // PlayableTrack op_Equality ()
 func.Invoke(null);
 }
@@ -390,14 +390,14 @@ func.Invoke(null);
 [Preserve]
 public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // PlayableTrack op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // PlayableTrack op_Inequality ()
 func.Invoke(null);
 }
@@ -413,15 +413,15 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TextContainer_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
 // This cast must keep UnityEngine.Object as its static type. Casting a derived type would still
 // bind to the same inherited operator, but the generated shape is kept uniform.
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TextContainer op_Implicit (TextContainer exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TextContainer op_Implicit ()
 func.Invoke(null);
 }
@@ -432,14 +432,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TextContainer_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TextContainer op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TextContainer op_Equality ()
 func.Invoke(null);
 }
@@ -450,14 +450,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TextContainer_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TextContainer op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TextContainer op_Inequality ()
 func.Invoke(null);
 }
@@ -472,13 +472,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TextMeshPro_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TextMeshPro op_Implicit (TextMeshPro exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TextMeshPro op_Implicit ()
 func.Invoke(null);
 }
@@ -489,14 +489,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TextMeshPro_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TextMeshPro op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TextMeshPro op_Equality ()
 func.Invoke(null);
 }
@@ -507,14 +507,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TextMeshPro_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TextMeshPro op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TextMeshPro op_Inequality ()
 func.Invoke(null);
 }
@@ -524,13 +524,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TextMeshProUGUI_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TextMeshProUGUI op_Implicit (TextMeshProUGUI exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TextMeshProUGUI op_Implicit ()
 func.Invoke(null);
 }
@@ -541,14 +541,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TextMeshProUGUI_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TextMeshProUGUI op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TextMeshProUGUI op_Equality ()
 func.Invoke(null);
 }
@@ -559,14 +559,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TextMeshProUGUI_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TextMeshProUGUI op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TextMeshProUGUI op_Inequality ()
 func.Invoke(null);
 }
@@ -579,13 +579,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_Asset_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_Asset op_Implicit (TMP_Asset exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_Asset op_Implicit ()
 func.Invoke(null);
 }
@@ -596,14 +596,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_Asset_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TMP_Asset op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_Asset op_Equality ()
 func.Invoke(null);
 }
@@ -614,14 +614,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_Asset_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TMP_Asset op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_Asset op_Inequality ()
 func.Invoke(null);
 }
@@ -632,13 +632,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_ColorGradient_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_ColorGradient op_Implicit (TMP_ColorGradient exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_ColorGradient op_Implicit ()
 func.Invoke(null);
 }
@@ -649,14 +649,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_ColorGradient_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TMP_ColorGradient op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_ColorGradient op_Equality ()
 func.Invoke(null);
 }
@@ -667,14 +667,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_ColorGradient_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TMP_ColorGradient op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_ColorGradient op_Inequality ()
 func.Invoke(null);
 }
@@ -685,13 +685,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_Dropdown_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_Dropdown op_Implicit (TMP_Dropdown exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_Dropdown op_Implicit ()
 func.Invoke(null);
 }
@@ -702,14 +702,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_Dropdown_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TMP_Dropdown op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_Dropdown op_Equality ()
 func.Invoke(null);
 }
@@ -720,14 +720,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_Dropdown_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TMP_Dropdown op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_Dropdown op_Inequality ()
 func.Invoke(null);
 }
@@ -738,13 +738,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_FontAsset_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_FontAsset op_Implicit (TMP_FontAsset exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_FontAsset op_Implicit ()
 func.Invoke(null);
 }
@@ -755,14 +755,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_FontAsset_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TMP_FontAsset op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_FontAsset op_Equality ()
 func.Invoke(null);
 }
@@ -773,14 +773,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_FontAsset_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TMP_FontAsset op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_FontAsset op_Inequality ()
 func.Invoke(null);
 }
@@ -794,13 +794,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_InputField_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_InputField op_Implicit (TMP_InputField exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_InputField op_Implicit ()
 func.Invoke(null);
 }
@@ -811,14 +811,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_InputField_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TMP_InputField op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_InputField op_Equality ()
 func.Invoke(null);
 }
@@ -829,14 +829,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_InputField_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TMP_InputField op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_InputField op_Inequality ()
 func.Invoke(null);
 }
@@ -847,13 +847,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_InputValidator_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_InputValidator op_Implicit (TMP_InputValidator exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_InputValidator op_Implicit ()
 func.Invoke(null);
 }
@@ -864,14 +864,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_InputValidator_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TMP_InputValidator op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_InputValidator op_Equality ()
 func.Invoke(null);
 }
@@ -882,14 +882,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_InputValidator_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TMP_InputValidator op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_InputValidator op_Inequality ()
 func.Invoke(null);
 }
@@ -903,14 +903,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
 // With a null operand this conversion returns false, as it does in every op_Implicit stub.
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_PackageResourceImporterWindow op_Implicit (TMP_PackageResourceImporterWindow exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_PackageResourceImporterWindow op_Implicit ()
 func.Invoke(null);
 }
@@ -921,14 +921,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TMP_PackageResourceImporterWindow op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_PackageResourceImporterWindow op_Equality ()
 func.Invoke(null);
 }
@@ -939,14 +939,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TMP_PackageResourceImporterWindow op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_PackageResourceImporterWindow op_Inequality ()
 func.Invoke(null);
 }
@@ -957,13 +957,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_ScrollbarEventHandler op_Implicit (TMP_ScrollbarEventHandler exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_ScrollbarEventHandler op_Implicit ()
 func.Invoke(null);
 }
@@ -974,14 +974,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TMP_ScrollbarEventHandler op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_ScrollbarEventHandler op_Equality ()
 func.Invoke(null);
 }
@@ -992,14 +992,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TMP_ScrollbarEventHandler op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_ScrollbarEventHandler op_Inequality ()
 func.Invoke(null);
 }
@@ -1009,13 +1009,13 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_SelectionCaret_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_SelectionCaret op_Implicit (TMP_SelectionCaret exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_SelectionCaret op_Implicit ()
 func.Invoke(null);
 }
@@ -1026,14 +1026,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_SelectionCaret_op_Equality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_equality = var == obj;
+var result = x == y;
 
 // TMP_SelectionCaret op_Equality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_SelectionCaret op_Equality ()
 func.Invoke(null);
 }
@@ -1044,14 +1044,14 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_SelectionCaret_op_Inequality()
 {
-UnityEngine.Object var = default;
-var obj = default(UnityEngine.Object);
+UnityEngine.Object x = default;
+var y = default(UnityEngine.Object);
 
-var var_inequality = var != obj;
+var result = x != y;
 
 // TMP_SelectionCaret op_Inequality (Object x, Object y)
 var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-func.Invoke(null, var, obj);
+func.Invoke(null, x, y);
 // TMP_SelectionCaret op_Inequality ()
 func.Invoke(null);
 }
@@ -1065,16 +1065,16 @@ func.Invoke(null);
 [Preserve]
 public static void TMPro_TMP_Settings_op_Implicit()
 {
-UnityEngine.Object var = default;
+UnityEngine.Object x = default;
 
 // The cast on a default reference gives false, and the local is left unused on purpose.
-var var_implicit = (bool)var;
+var result = (bool)x;
 
 // TMP_Settings op_Implicit (TMP_Settings exists)
 var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 // The single-argument invoker form is listed again under this member name, so a lookup for this
 // type's conversion finds a rooted instantiation.
-func.Invoke(null, var);
+func.Invoke(null, x);
 // TMP_Settings op_Implicit ()
 func.Invoke(null);
 }
