@@ -41,13 +41,13 @@ namespace Unity.VisualScripting.Generated.Aot {
             // invoker type has to appear in source. Its type arguments mirror the operator: two
             // UnityEngine.Object operands and a bool result. Changing any of them roots a
             // different instantiation and leaves this one without compiled code.
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             // The call with operands and the call with only a target are both referenced. This
             // gives each call shape on this invoker type ahead-of-time code.
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             // Dropping either call can leave that call shape uncompiled for these type arguments,
             // even though the invoker type itself is still referenced.
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -67,9 +67,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // This invoker has one operand type where the comparison invokers have two, so it is a
             // separate generic instantiation and needs its own reference. bool and System.Boolean
             // name the same type, so that spelling difference does not change the instantiation.
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // would still compile, but the stub would then reference reference equality instead of
             // the operator.
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -104,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -120,9 +120,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -132,9 +132,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -144,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -183,9 +183,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -222,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -262,9 +262,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -276,9 +276,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -288,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -326,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -352,9 +352,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -376,9 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -414,9 +414,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -440,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -491,9 +491,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -529,9 +529,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -544,9 +544,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -556,9 +556,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -568,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -582,9 +582,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -594,9 +594,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -606,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -621,9 +621,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -633,9 +633,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -645,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -660,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -672,9 +672,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -684,9 +684,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -699,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -711,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -723,9 +723,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -738,9 +738,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -750,9 +750,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -762,9 +762,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x != y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -778,9 +778,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // A null material converts to false, the same as a missing component.
             UnityEngine.Object exists = default;
             _ = (bool)exists;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, exists);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -794,9 +794,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             _ = x == y;
-            var staticFunctionCallingWithExtractingParameterNames = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null, x, y);
-            staticFunctionCallingWithExtractingParameterNames.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
     }
 }
