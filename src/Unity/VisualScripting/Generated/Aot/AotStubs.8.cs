@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Writing the operator directly makes the compiler emit a call to UnityEngine.Object's
             // inequality operator, so that operator is kept in the build alongside the invoker
             // below.
-            var test = x != y;
+            var result = x != y;
 
             // Building the invoker with the generic arguments written out forces the ahead-of-time
             // compiler to emit native code for this exact closed generic type, which visual-script
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit cast invokes UnityEngine.Object's implicit bool operator, which is the
             // truth test a graph uses on a RawImage reference. With x null, the cast only has to
             // compile.
-            var test = (bool)x;
+            var result = (bool)x;
 
             // The truth operator takes one operand, so its invoker closes over one parameter type
             // and the bool result. It differs in shape from the two-operand invokers used for
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default(UnityEngine.Object);
             // Compiles a call to UnityEngine.Object's equality operator on two null operands,
             // keeping it in the build for RawImage graphs.
-            var test = x == y;
+            var result = x == y;
 
             // Equality and inequality share the invoker shape <UnityEngine.Object,
             // UnityEngine.Object, bool>. Each stub still builds its own so that every operator
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_RawImage_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_RawImage_op_Inequality.Invoke(default(object), x, y);
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_RectMask2D_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_RectMask2D_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_RectMask2D_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_RectMask2D_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_RectMask2D_op_Equality.Invoke(default(object), x, y);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_RectMask2D_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_RectMask2D_op_Inequality.Invoke(default(object), x, y);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Scrollbar_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_Scrollbar_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Scrollbar_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -158,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_Scrollbar_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Scrollbar_op_Equality.Invoke(default(object), x, y);
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_Scrollbar_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Scrollbar_op_Inequality.Invoke(default(object), x, y);
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_ScrollRect_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_ScrollRect_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_ScrollRect_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_ScrollRect_op_Equality.Invoke(default(object), x, y);
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_ScrollRect_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_ScrollRect_op_Inequality.Invoke(default(object), x, y);
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Selectable_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_Selectable_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Selectable_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_Selectable_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Selectable_op_Equality.Invoke(default(object), x, y);
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_Selectable_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Selectable_op_Inequality.Invoke(default(object), x, y);
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Slider_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_Slider_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Slider_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_Slider_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Slider_op_Equality.Invoke(default(object), x, y);
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_Slider_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Slider_op_Inequality.Invoke(default(object), x, y);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Text_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_Text_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Text_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_Text_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Text_op_Equality.Invoke(default(object), x, y);
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_Text_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Text_op_Inequality.Invoke(default(object), x, y);
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Toggle_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_Toggle_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Toggle_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_Toggle_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Toggle_op_Equality.Invoke(default(object), x, y);
@@ -393,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_Toggle_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Toggle_op_Inequality.Invoke(default(object), x, y);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_ToggleGroup_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_ToggleGroup_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_ToggleGroup_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_ToggleGroup_op_Equality.Invoke(default(object), x, y);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_ToggleGroup_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_ToggleGroup_op_Inequality.Invoke(default(object), x, y);
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_BaseMeshEffect_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_BaseMeshEffect_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_BaseMeshEffect_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_BaseMeshEffect_op_Equality.Invoke(default(object), x, y);
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_BaseMeshEffect_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_BaseMeshEffect_op_Inequality.Invoke(default(object), x, y);
@@ -496,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_Outline_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Outline_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -511,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_Outline_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Outline_op_Equality.Invoke(default(object), x, y);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_Outline_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Outline_op_Inequality.Invoke(default(object), x, y);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_PositionAsUV1_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_PositionAsUV1_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -555,7 +555,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_PositionAsUV1_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_PositionAsUV1_op_Equality.Invoke(default(object), x, y);
@@ -570,7 +570,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_PositionAsUV1_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_PositionAsUV1_op_Inequality.Invoke(default(object), x, y);
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UI_Shadow_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Shadow_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UI_Shadow_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Shadow_op_Equality.Invoke(default(object), x, y);
@@ -614,7 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UI_Shadow_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UI_Shadow_op_Inequality.Invoke(default(object), x, y);
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UIElements_PanelEventHandler_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UIElements_PanelEventHandler_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UIElements_PanelEventHandler_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UIElements_PanelEventHandler_op_Equality.Invoke(default(object), x, y);
@@ -659,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UIElements_PanelEventHandler_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UIElements_PanelEventHandler_op_Inequality.Invoke(default(object), x, y);
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_UIElements_PanelRaycaster_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UIElements_PanelRaycaster_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -688,7 +688,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_UIElements_PanelRaycaster_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UIElements_PanelRaycaster_op_Equality.Invoke(default(object), x, y);
@@ -703,7 +703,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_UIElements_PanelRaycaster_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_UIElements_PanelRaycaster_op_Inequality.Invoke(default(object), x, y);
@@ -717,7 +717,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_EventSystems_EventSystem_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_EventSystem_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -732,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_EventSystems_EventSystem_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_EventSystem_op_Equality.Invoke(default(object), x, y);
@@ -747,7 +747,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_EventSystems_EventSystem_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_EventSystem_op_Inequality.Invoke(default(object), x, y);
@@ -761,7 +761,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_EventSystems_EventTrigger_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_EventTrigger_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -776,7 +776,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_EventSystems_EventTrigger_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_EventTrigger_op_Equality.Invoke(default(object), x, y);
@@ -791,7 +791,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_EventSystems_EventTrigger_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_EventTrigger_op_Inequality.Invoke(default(object), x, y);
@@ -805,7 +805,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_EventSystems_BaseInput_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_BaseInput_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -820,7 +820,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_EventSystems_BaseInput_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_BaseInput_op_Equality.Invoke(default(object), x, y);
@@ -835,7 +835,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x != y;
+            var result = x != y;
 
             var invoker_UnityEngine_EventSystems_BaseInput_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_BaseInput_op_Inequality.Invoke(default(object), x, y);
@@ -850,7 +850,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
-            var test = (bool)x;
+            var result = (bool)x;
 
             var invoker_UnityEngine_EventSystems_BaseInputModule_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_BaseInputModule_op_Implicit.Invoke(default(object), x);  // StaticFunctionInvoker`2
@@ -865,7 +865,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var test = x == y;
+            var result = x == y;
 
             var invoker_UnityEngine_EventSystems_BaseInputModule_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             invoker_UnityEngine_EventSystems_BaseInputModule_op_Equality.Invoke(default(object), x, y);
