@@ -18,12 +18,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // The values never matter, only the static types. Because both operands are typed as
             // UnityEngine.Object, the operator bound here is UnityEngine.Object's, whatever type
             // the method name carries.
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
             // With both operands null this evaluates to false and is discarded. Deleting the line
             // removes the only direct reference to op_Inequality, which can then be stripped even
             // though a graph may still call it.
-            bool val = (thisArg != arg0);
+            bool val = (arg0 != arg1);
             
             // The type arguments must match the operator's signature exactly: two
             // UnityEngine.Object operands and a bool result. Because bool is a value type, this
@@ -34,7 +34,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The target is null because the operator is static. The two operands follow in
             // declaration order, which keeps the fully typed Invoke overload for this
             // instantiation.
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             // This is the overload that takes only the target. Calling it as well keeps that entry
             // point for the same instantiation; without it, only the typed overload would survive
             // stripping.
@@ -49,16 +49,16 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
+            UnityEngine.Object arg0 = default;
             // The conversion is written as a plain assignment because it is implicit. This line is
-            // the only reference to op_Implicit here. Since thisArg is null, val is false.
-            bool val = thisArg;
+            // the only reference to op_Implicit here. Since arg0 is null, val is false.
+            bool val = arg0;
             
             // The one-operand shape is a different instantiation from the two-operand invoker
             // above. Keeping one does not keep the other, so each operator kind needs its own
             // stub.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
@@ -69,61 +69,61 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
+            UnityEngine.Object arg1 = default;
             // With both operands null this is true. The result is discarded, and only the
             // reference to op_Equality matters.
-            bool val = (thisArg == arg0);
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -135,35 +135,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -175,70 +175,70 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -249,35 +249,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -289,35 +289,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -328,35 +328,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -368,35 +368,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -407,105 +407,105 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -516,35 +516,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -555,70 +555,70 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -629,70 +629,70 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
 
@@ -703,35 +703,35 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_Marker_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_Marker_op_Equality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg == arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 == arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_Marker_op_Inequality()
         {
-            UnityEngine.Object thisArg = default;
             UnityEngine.Object arg0 = default;
-            bool val = (thisArg != arg0);
+            UnityEngine.Object arg1 = default;
+            bool val = (arg0 != arg1);
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg, arg0);
+            invoker.Invoke(default(object), arg0, arg1);
             invoker.Invoke(default(object));
         }
         
@@ -742,11 +742,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
         {
-            UnityEngine.Object thisArg = default;
-            bool val = thisArg;
+            UnityEngine.Object arg0 = default;
+            bool val = arg0;
             
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke(default(object), thisArg);
+            invoker.Invoke(default(object), arg0);
             invoker.Invoke(default(object));
         }
     }
