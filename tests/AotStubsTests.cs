@@ -10,7 +10,7 @@ using Xunit;
 public class AotStubsTests
 {
     /// <summary>
-    /// Job 11: every stub written in the twelve files is in the built class, public, static and
+    /// Every stub written in the twelve files is in the built class, public, static and
     /// kept with Preserve.
     /// </summary>
     [Fact]
