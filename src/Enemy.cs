@@ -81,7 +81,7 @@ public class Enemy : MonoBehaviour
             GameObject.FindGameObjectWithTag("Player").transform.position - enemy_obj.transform.position
         );
 
-        if (Physics.Raycast(detection_ray, out RaycastHit hit, detection_distance, -1, QueryTriggerInteraction.Ignore))
+        if (Physics.Raycast(detection_ray, out RaycastHit hit, detection_distance, Physics.AllLayers, QueryTriggerInteraction.Ignore))
             if (hit.collider.tag == "Player")
             {
                 _is_patroling = false;

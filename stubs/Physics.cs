@@ -61,10 +61,12 @@ namespace UnityEngine
 
     public static class Physics
     {
+        public const int AllLayers = -1;
+
         private static HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
 
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) =>
-            Raycast(ray, out hitInfo, maxDistance, -1, QueryTriggerInteraction.UseGlobal);
+            Raycast(ray, out hitInfo, maxDistance, AllLayers, QueryTriggerInteraction.UseGlobal);
 
         /// <summary>
         /// The nearest collider whose box the ray enters within maxDistance; one holding the
